@@ -1,0 +1,21 @@
+using System;
+using Xunit;
+
+public class ProbabilityControllerTests {
+    [Fact]
+    public void ChoiceRandomSortsHighestFirstAndPicksIt() {
+        var items = new[] { new BonusItem { Percent = 0 }, new BonusItem { Percent = 0.4f } };
+        Assert.Equal(0, ProbabilityController.ChoiceRandom(items));
+        Assert.Equal(0.4f, items[0].Percent);
+    }
+
+    [Fact]
+    public void GetRandomScalesWeightsUnderOne() {
+        Assert.Equal(1, ProbabilityController.GetRandom(new[] { 0f, 0.2f, 0f }));
+    }
+
+    [Fact]
+    public void GetRandomThrowsOverOne() {
+        Assert.Throws<Exception>(() => ProbabilityController.GetRandom(new[] { 0.6f, 0.6f }));
+    }
+}
