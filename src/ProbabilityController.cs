@@ -20,7 +20,8 @@ public class ProbabilityController {
         for (var i = 0; i < probability.Length; i++) {
             sumProbability += probability[i];
         }
-        if (sumProbability > 1) {
+        // Allows for float rounding in the sum.
+        if (sumProbability > 1 + 1e-5f) {
             throw new Exception("Overall probability is greater than 1");
         }
         // Scaling by the sum lets weights totalling under one still pick an item.

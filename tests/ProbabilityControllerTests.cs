@@ -15,7 +15,10 @@ public class ProbabilityControllerTests {
     }
 
     [Fact]
-    public void GetRandomThrowsOverOne() {
+    public void GetRandomThrowsOnlyOverOne() {
+        var tenths = new float[10];
+        Array.Fill(tenths, 0.1f);
+        Assert.InRange(ProbabilityController.GetRandom(tenths), 0, 9);
         Assert.Throws<Exception>(() => ProbabilityController.GetRandom(new[] { 0.6f, 0.6f }));
     }
 }
