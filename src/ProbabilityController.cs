@@ -11,8 +11,7 @@ public class ProbabilityController {
         for (var i = 0; i < items.Length; i++) {
             probability[i] = items[i].Percent;
         }
-        var random = GetRandom(probability);
-        return random;
+        return GetRandom(probability);
     }
 
     public static int GetRandom(float[] probability) {
